@@ -23,4 +23,10 @@ internal sealed partial class HbbTvParser : DeviceParserBase
     /// </summary>
     [RegexSource("Resources/Devices/televisions.json", null)]
     private static IReadOnlyList<Device> Televisions => _Televisions;
+
+    /// <summary>
+    /// Looks the user agent up in <see cref="Televisions" />: gives whether a television was found and, where one was,
+    /// its brand and model.
+    /// </summary>
+    internal bool TryParse(string userAgent, out DeviceInfo result) => TryMatch(userAgent, Televisions, DeviceType.Television, out result);
 }
