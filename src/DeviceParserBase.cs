@@ -30,12 +30,15 @@ internal abstract class DeviceParserBase
 
             var brand = Resolve(match, device.Brand);
             var model = Resolve(match, device.Model);
-            var modelMatch = Match.Empty;
-            var entry = device.Models?.FirstOrDefault(m => (modelMatch = m.Regex.Match(userAgent)).Success);
-            if (entry != null)
+            foreach (var entry in device.Models ?? [])
             {
-                brand = Resolve(modelMatch, entry.Brand) ?? brand;
-                model = Resolve(modelMatch, entry.Model) ?? model;
+                var modelMatch = entry.Regex.Match(userAgent);
+                if (modelMatch.Success)
+                {
+                    brand = Resolve(modelMatch, entry.Brand) ?? brand;
+                    model = Resolve(modelMatch, entry.Model) ?? model;
+                    break;
+                }
             }
 
             result = new DeviceInfo { Type = type, Brand = brand, Model = model };
