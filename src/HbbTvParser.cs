@@ -728,7 +728,7 @@ internal sealed partial class HbbTvParser
     /// <summary>
     /// Fills the television list: an entry for each device pattern, in the order in which they are tried, each with the
     /// model patterns that refine it. The Skyvision patterns come before "(Sky)", DeviceRegex54 before the broader
-    /// DeviceRegex47, the broad "HBBTV" pattern after the patterns that name HbbTV beside a brand, and "(PTV)" last.
+    /// DeviceRegex47, the broad "HBBTV" pattern after all the others but "(PTV)", which comes last.
     /// </summary>
     static HbbTvParser()
     {
@@ -909,6 +909,14 @@ internal sealed partial class HbbTvParser
             new() { Regex = DeviceRegex174, Brand = "$1", Models = [new() { Regex = ModelRegex122 }] },
             new() { Regex = DeviceRegex175, Brand = "$1", Models = [new() { Regex = ModelRegex123 }] },
             new() { Regex = DeviceRegex176, Brand = "$1", Models = [new() { Regex = ModelRegex124 }] },
+            new() { Regex = DeviceRegex177, Brand = "$1", Models = [new() { Regex = ModelRegex125, Model = "$2" }] },
+            new() { Regex = DeviceRegex178, Brand = "$1", Models = [new() { Regex = ModelRegex126 }] },
+            new() { Regex = DeviceRegex179, Brand = "$1", Models = [new() { Regex = ModelRegex127 }] },
+            new() { Regex = DeviceRegex180, Brand = "$1", Models = [new() { Regex = ModelRegex128 }] },
+            new() { Regex = DeviceRegex181, Brand = "$1", Models = [new() { Regex = ModelRegex129 }] },
+            new() { Regex = DeviceRegex182, Brand = "$1", Models = [new() { Regex = ModelRegex130 }] },
+            new() { Regex = DeviceRegex183, Brand = "${brand}", Models = [new() { Regex = ModelRegex131, Model = "${model}" }] },
+            new() { Regex = DeviceRegex184, Brand = "${brand}", Model = "${model}" },
             new()
             {
                 Regex = DeviceRegex75,
@@ -950,14 +958,6 @@ internal sealed partial class HbbTvParser
                     new() { Regex = ModelRegex2 },
                 ],
             },
-            new() { Regex = DeviceRegex177, Brand = "$1", Models = [new() { Regex = ModelRegex125, Model = "$2" }] },
-            new() { Regex = DeviceRegex178, Brand = "$1", Models = [new() { Regex = ModelRegex126 }] },
-            new() { Regex = DeviceRegex179, Brand = "$1", Models = [new() { Regex = ModelRegex127 }] },
-            new() { Regex = DeviceRegex180, Brand = "$1", Models = [new() { Regex = ModelRegex128 }] },
-            new() { Regex = DeviceRegex181, Brand = "$1", Models = [new() { Regex = ModelRegex129 }] },
-            new() { Regex = DeviceRegex182, Brand = "$1", Models = [new() { Regex = ModelRegex130 }] },
-            new() { Regex = DeviceRegex183, Brand = "${brand}", Models = [new() { Regex = ModelRegex131, Model = "${model}" }] },
-            new() { Regex = DeviceRegex184, Brand = "${brand}", Model = "${model}" },
             new() { Regex = DeviceRegex170, Brand = "$1", Models = [new() { Regex = ModelRegex119 }] },
         ];
     }
