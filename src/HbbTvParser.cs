@@ -109,7 +109,7 @@ internal sealed partial class HbbTvParser
     private static readonly Regex DeviceRegex49 = BuildRegex("(SREADER MULTI APP;) GDSV", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex50 = BuildRegex("(SREADER MULTI APP;) AND/0", RegexOptions.None | RegexOptions.IgnoreCase);
     /// <summary>
-    /// Group 2 takes all text after "SmartTV", optionally after one space, so it may be empty.
+    /// Group 3 takes all text after "SmartTV", optionally after one space, so it may be empty.
     /// </summary>
     private static readonly Regex DeviceRegex51 = BuildRegex("(Triumph-Adler|Cabideandu|Loewe|Netvision|UEI|Humax.+|(Continental Edison|Bang)\\sOlufsen|Schaub L\\+tke|Technicolor|TP Vision|Zenith|CELLENTRAL|Lumiere) SmartTV ?(.*)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex52 = BuildRegex("(Claura|OPTIMUS); Appletv; ", RegexOptions.None | RegexOptions.IgnoreCase);
@@ -449,7 +449,7 @@ internal sealed partial class HbbTvParser
     private static readonly Regex ModelRegex43 = BuildRegex("(flextv).+;\\w+;", RegexOptions.IgnoreCase);
     private static readonly Regex ModelRegex44 = BuildRegex("(aocID);Linux;", RegexOptions.IgnoreCase);
     /// <summary>
-    /// Same shape as DeviceRegex51 but with fewer brand alternatives. Group 2 may be empty.
+    /// Same shape as DeviceRegex51 but with fewer brand alternatives. Group 3 may be empty.
     /// </summary>
     private static readonly Regex ModelRegex45 = BuildRegex("(Netvision|UEI|Humax.+|(Continental Edison|Bang)\\sOlufsen|TP Vision|Zenith|CELLENTRAL|Lumiere) SmartTV ?(.*)", RegexOptions.IgnoreCase);
     private static readonly Regex ModelRegex46 = BuildRegex("(Claura|OPTIMUS); Appletv; ", RegexOptions.IgnoreCase);
@@ -789,7 +789,7 @@ internal sealed partial class HbbTvParser
             new() { Regex = DeviceRegex48, Brand = "$1" },
             new() { Regex = DeviceRegex49, Brand = "$1" },
             new() { Regex = DeviceRegex50, Brand = "$1" },
-            new() { Regex = DeviceRegex51, Brand = "$1", Models = [new() { Regex = ModelRegex45, Model = "$2" }] },
+            new() { Regex = DeviceRegex51, Brand = "$1", Models = [new() { Regex = ModelRegex45, Model = "$3" }] },
             new() { Regex = DeviceRegex52, Brand = "$1", Models = [new() { Regex = ModelRegex46 }] },
             new() { Regex = DeviceRegex53, Brand = "$1" },
             new() { Regex = DeviceRegex55, Brand = "$1", Models = [new() { Regex = ModelRegex48 }] },
