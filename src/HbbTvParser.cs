@@ -37,20 +37,12 @@ internal sealed partial class HbbTvParser
     private static readonly Regex DeviceRegex10 = BuildRegex("OPENCATS", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex11 = BuildRegex("(?:^|\\b)Panasonic.+VIERA\\/", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex12 = BuildRegex("BTV:UC03\\.03;$", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// This is unanchored and only three letters long, so it also matches inside longer words such
-    /// as "Skyvision". Patterns for those words have to be tried before this one to win.
-    /// </summary>
     private static readonly Regex DeviceRegex13 = BuildRegex("BTV:UC03\\.0[1-3];SW:3.4;", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex14 = BuildRegex("(Philips);NetTV/4[^;]+;(.+) Release\\/201[12]", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex15 = BuildRegex("(Philips);NetTV/5[^;]+;(.+) Release\\/201[234]", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex16 = BuildRegex("(Philips);NetTV/4[^;]+;(.+) Release\\/2013", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex17 = BuildRegex("(Philips);NetTV/5[^;]+;(.+) Release\\/201[5678]", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex18 = BuildRegex("(Philips);NetTV/6[^;]+;(.+) \\(20[0-9\\.]+\\)", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// Only "TT" or "TDtv" directly before "/" after a semicolon and space is accepted.
-    /// DeviceRegex45 takes the "HBBTV/" form.
-    /// </summary>
     private static readonly Regex DeviceRegex19 = BuildRegex("(Philips);NetTV/7[^;]+;(.+) \\(20[0-9\\.]+\\)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex20 = BuildRegex("(Philips);NetTV/6[^;]+;(.+) Release", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex21 = BuildRegex("(Philips);NetTV/8[^;]*;(.+)\\s\\((?<firmware>[^;]+)\\)\\s.+", RegexOptions.None | RegexOptions.IgnoreCase);
@@ -62,31 +54,21 @@ internal sealed partial class HbbTvParser
     private static readonly Regex DeviceRegex27 = BuildRegex("(Sony) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex28 = BuildRegex("(Sony Ericsson) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex29 = BuildRegex("(Splus) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// The brand must be directly followed by ";Android/".
-    /// </summary>
     private static readonly Regex DeviceRegex30 = BuildRegex("(Techwood) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// The three numbered groups are the field before the last ";" inside the first parentheses,
-    /// the part after "Smart TV/" up to the next "/", and the rest up to ")".
-    /// </summary>
     private static readonly Regex DeviceRegex31 = BuildRegex("(Vestel) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex32 = BuildRegex("Hitachi.+\\(Linux; DTVNETBROWSER\\/.+DTV", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// Group 3 is the text after "BYGDBX" up to the last ";", because ".+" is greedy.
-    /// </summary>
     private static readonly Regex DeviceRegex33 = BuildRegex("(Hisense) Smart Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex34 = BuildRegex("(CIUS);", RegexOptions.None | RegexOptions.IgnoreCase);
     /// <summary>
     /// This matches the token anywhere, with no word boundary.
     /// </summary>
     private static readonly Regex DeviceRegex35 = BuildRegex("(R-Linux)", RegexOptions.None | RegexOptions.IgnoreCase);
-
-    /// <summary>
-    /// The outer group 1 holds the whole token, and the inner group 2 holds only the "Sharp" part.
-    /// </summary>
     private static readonly Regex DeviceRegex36 = BuildRegex("(Loewe) SmartTV31", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex37 = BuildRegex("(HANTTZ) Smart Browser", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// This is unanchored and only three letters long, so it also matches inside longer words such
+    /// as "Skyvision". Patterns for those words have to be tried before this one to win.
+    /// </summary>
     private static readonly Regex DeviceRegex38 = BuildRegex("(Sky)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex39 = BuildRegex("(Panasonic) Smart Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex40 = BuildRegex("(Funai) Smart Browser 5\\.0", RegexOptions.None | RegexOptions.IgnoreCase);
@@ -94,18 +76,14 @@ internal sealed partial class HbbTvParser
     private static readonly Regex DeviceRegex42 = BuildRegex("(Baltic Latvian Universal Electronics|Beko) SmartTV", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex43 = BuildRegex("(Chess Smart TV)", RegexOptions.None | RegexOptions.IgnoreCase);
     /// <summary>
-    /// "[;%3B]" is a character class, so it takes one of ";", "%", "3" or "B", followed by at most
-    /// one space.
+    /// Only "TT" or "TDtv" directly before "/" after a semicolon and space is accepted.
+    /// DeviceRegex45 takes the "HBBTV/" form.
     /// </summary>
     private static readonly Regex DeviceRegex44 = BuildRegex("(Vewd Browser).*; (TT|TDtv)/", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex45 = BuildRegex("(Vewd Browser).*; HBBTV/", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex46 = BuildRegex("(Saba TV)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex47 = BuildRegex("(Opera)/.+Opera Devices/.+\\(SonyDTV;", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex48 = BuildRegex("(SREADER MULTI APP;) SR\\d+/", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// "(?:^|\b)" stops a match inside a longer word, but "HBBTV" anywhere after a boundary
-    /// matches. This makes it broad among the HbbTV patterns.
-    /// </summary>
     private static readonly Regex DeviceRegex49 = BuildRegex("(SREADER MULTI APP;) GDSV", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex50 = BuildRegex("(SREADER MULTI APP;) AND/0", RegexOptions.None | RegexOptions.IgnoreCase);
     /// <summary>
@@ -114,22 +92,27 @@ internal sealed partial class HbbTvParser
     private static readonly Regex DeviceRegex51 = BuildRegex("(Triumph-Adler|Cabideandu|Loewe|Netvision|UEI|Humax.+|(Continental Edison|Bang)\\sOlufsen|Schaub L\\+tke|Technicolor|TP Vision|Zenith|CELLENTRAL|Lumiere) SmartTV ?(.*)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex52 = BuildRegex("(Claura|OPTIMUS); Appletv; ", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex53 = BuildRegex("(Hyundai Hcnet) SmartTV", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// DeviceRegex81 also matches every Tizen 2.3 string, because its version group is optional.
-    /// This narrower form has to be tried before it to stay distinct.
-    /// </summary>
     private static readonly Regex DeviceRegex54 = BuildRegex("(Travelstar|NACONA|CGNF-21G_Smart|Basalte|Thunder|AD-01|AD-02)\\+Opera/.+Opera Devices/.+\\(SonyDTV;", RegexOptions.None | RegexOptions.IgnoreCase);
     /// <summary>
-    /// "os_version" is optional. When only "Tizen" appears it is empty, and it is not trimmed of
-    /// trailing dots.
+    /// The brand must be directly followed by ";Android/".
     /// </summary>
     private static readonly Regex DeviceRegex55 = BuildRegex("(Alive);Android/", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// The three numbered groups are the field before the last ";" inside the first parentheses,
+    /// the part after "Smart TV/" up to the next "/", and the rest up to ")".
+    /// </summary>
     private static readonly Regex DeviceRegex56 = BuildRegex("LAMPP-TV\\/[^(]+\\([^)]+;([^;]+);.+ Smart ?TV ?/([^/]+)/([^)]+)\\)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex57 = BuildRegex("(Moifilm); ", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// Group 3 is the text after "BYGDBX" up to the last ";", because ".+" is greedy.
+    /// </summary>
     private static readonly Regex DeviceRegex58 = BuildRegex("(Bouygues) PCtv;android;V.+(BYGDBX)(.+);", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex59 = BuildRegex("(powerTV).+Version/", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex60 = BuildRegex("(INdigis|Vodafone); SmartTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex61 = BuildRegex("(SEIKI) SmartTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// The outer group 1 holds the whole token, and the inner group 2 holds only the "Sharp" part.
+    /// </summary>
     private static readonly Regex DeviceRegex62 = BuildRegex("((Sharp)-VC-LD3)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex63 = BuildRegex("(Suhd); Linux; Android/4\\.2\\.[123]", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex64 = BuildRegex("(MegaSat), Smart ?TV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
@@ -152,29 +135,36 @@ internal sealed partial class HbbTvParser
     private static readonly Regex DeviceRegex67 = BuildRegex("(Skyvision|Grunkel);NetTV;(?:BaseCapability/[^ ]+ )?[^ ]+ Release [0-9]+-(?<firmware_major>[0-9]{2})(?<firmware_minor>[0-9]{2})(?<firmware_patch>[0-9]{2}) ", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex68 = BuildRegex("(XIMO);", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex69 = BuildRegex("(ZTE) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// "[;%3B]" is a character class, so it takes one of ";", "%", "3" or "B", followed by at most
+    /// one space.
+    /// </summary>
     private static readonly Regex DeviceRegex70 = BuildRegex("(Biratelera)[;%3B] {0,1}(DTV1000)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex71 = BuildRegex("(BLUN)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex72 = BuildRegex("(WORLD\\sDEVICE)", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// Both brands need "Web Browser" somewhere later in the string.
-    /// </summary>
     private static readonly Regex DeviceRegex73 = BuildRegex("(Smart_TV)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex74 = BuildRegex("(GXT)", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// "(?:^|\b)" stops a match inside a longer word, but "HBBTV" anywhere after a boundary
+    /// matches. This makes it broad among the HbbTV patterns.
+    /// </summary>
     private static readonly Regex DeviceRegex75 = BuildRegex("(?:^|\\b)(HBBTV)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex76 = BuildRegex("(Toshiba|Cybertron)(?:Smart)?;.+SmartTV", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex77 = BuildRegex("(Viera);SmartTV", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// "[A-Z]{1}" is one letter, which IgnoreCase extends to lower case.
-    /// </summary>
     private static readonly Regex DeviceRegex78 = BuildRegex("(Nagra) Media", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex79 = BuildRegex("(Salora);Linux", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// DeviceRegex81 also matches every Tizen 2.3 string, because its version group is optional.
+    /// This narrower form has to be tried before it to stay distinct.
+    /// </summary>
     private static readonly Regex DeviceRegex80 = BuildRegex("SmartHub.+SMART\\-TV;.+Tizen 2\\.3", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// "os_version" is optional. When only "Tizen" appears it is empty, and it is not trimmed of
+    /// trailing dots.
+    /// </summary>
     private static readonly Regex DeviceRegex81 = BuildRegex("SmartHub.+SMART\\-TV;.+Tizen ?(?<os_version>[0-9\\.]+)?", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex82 = BuildRegex("DUNEHD", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex83 = BuildRegex("(Polaroid|Antrax|IMPERIAL|Eurosat|Luxor|Sunwave|Foxwood|Viasat);", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// This needs two semicolons around a word after "flextv".
-    /// </summary>
     private static readonly Regex DeviceRegex84 = BuildRegex("(Toshiba Smart)TV;Linux;", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex85 = BuildRegex("(Linutronix) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex86 = BuildRegex("(AQUOS)", RegexOptions.None | RegexOptions.IgnoreCase);
@@ -183,123 +173,83 @@ internal sealed partial class HbbTvParser
     private static readonly Regex DeviceRegex89 = BuildRegex("(Amino);G20;", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex90 = BuildRegex("(Portsenso) SmartTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex91 = BuildRegex("(VERSAL)", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// The optional space lies inside group 1, so the captured brand may end with a space (for
-    /// example "THOMSON "). Compare brands only after trimming.
-    /// </summary>
     private static readonly Regex DeviceRegex92 = BuildRegex("(VANU_TV_Receiver)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex93 = BuildRegex("(IPBOX);Opayer", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex94 = BuildRegex("(ARRIS).+ XiOne", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex95 = BuildRegex("(ARRIS); D3 v3\\.0", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// "firmware" takes everything to the end of the input.
-    /// </summary>
     private static readonly Regex DeviceRegex96 = BuildRegex("(Aiwa);", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex97 = BuildRegex("(DSTV) TV browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex98 = BuildRegex("(LTC);", RegexOptions.None | RegexOptions.IgnoreCase);
     /// <summary>
-    /// Identical to DeviceRegex0. A string that reached DeviceRegex0 first never gets here on the
-    /// same input.
+    /// Both brands need "Web Browser" somewhere later in the string.
     /// </summary>
     private static readonly Regex DeviceRegex99 = BuildRegex("(TCL|Sharp).+Web Browser", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// Anchored at both ends, so only a string that is exactly this token matches.
-    /// </summary>
     private static readonly Regex DeviceRegex100 = BuildRegex("(RDA) Browser", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// Anchored at both ends, so extra text before or after rejects the match.
-    /// </summary>
     private static readonly Regex DeviceRegex101 = BuildRegex("(RTL) TVBrowser;", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex102 = BuildRegex("(Vsmart);Linux;", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// "firmware" stops at the first space after the slash, and the optional spaces around "/" are
-    /// not captured.
-    /// </summary>
     private static readonly Regex DeviceRegex103 = BuildRegex("(HELIOS) Browser Linux", RegexOptions.None | RegexOptions.IgnoreCase);
-    private static readonly Regex DeviceRegex104 = BuildRegex("(Coship[ ][A-Z]{1}202);.+NETTV/4", RegexOptions.None | RegexOptions.IgnoreCase);
     /// <summary>
-    /// Same pattern as DeviceRegex183. The alternation lists the only prefixes accepted before the
-    /// parenthesised brand and model.
+    /// "[A-Z]{1}" is one letter, which IgnoreCase extends to lower case.
     /// </summary>
+    private static readonly Regex DeviceRegex104 = BuildRegex("(Coship[ ][A-Z]{1}202);.+NETTV/4", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex105 = BuildRegex("(Coship) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex106 = BuildRegex("(Openbox);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex107 = BuildRegex("(Polytron)AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex108 = BuildRegex("(technisat).+Digit", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// Unlike DeviceRegex81, the version digits are required here, so "os_version" is never empty
-    /// on a match.
-    /// </summary>
     private static readonly Regex DeviceRegex109 = BuildRegex("(digihome).+Cliq", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// This needs two semicolons around a word after "flextv".
+    /// </summary>
     private static readonly Regex DeviceRegex110 = BuildRegex("(flextv).+;\\w+;", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// "LGE?" accepts "LG" or "LGE". "model" is the third semicolon field after the SmartTV
-    /// version.
-    /// </summary>
     private static readonly Regex DeviceRegex111 = BuildRegex("(aocID);Linux;", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// "LIN(?:UX| UX)" accepts "LINUX" or "LIN UX".
-    /// </summary>
     private static readonly Regex DeviceRegex112 = BuildRegex("(lestar);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex113 = BuildRegex("(LuxSmart);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex114 = BuildRegex("(Infinix (Smart )?TV)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex115 = BuildRegex("(iLiving);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// "model" is the field after the empty ";;" slot, and "firmware" follows it. Both are required
-    /// for the pattern to match.
-    /// </summary>
     private static readonly Regex DeviceRegex116 = BuildRegex("(PULS);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex117 = BuildRegex("(LEOTEC);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     /// <summary>
-    /// The literal "105" is captured as group 1. ModelRegex146 accepts any value there, so these
-    /// fixed values must be tried first to keep their own mapping.
+    /// The optional space lies inside group 1, so the captured brand may end with a space (for
+    /// example "THOMSON "). Compare brands only after trimming.
     /// </summary>
     private static readonly Regex DeviceRegex118 = BuildRegex("(Tonic|Maser|(?:Licht|Magnum LED|THOMSON|FINLUX|PENNER|MEDION|TEAC)[ ]{0,1})AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex119 = BuildRegex("(Telefunken);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// This is the general form of ModelRegex144 and ModelRegex145. Group 1 is the fourth semicolon
-    /// field inside the parentheses.
-    /// </summary>
     private static readonly Regex DeviceRegex120 = BuildRegex("(Soniq);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex121 = BuildRegex("(Willstar);.+AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// All three named groups are required, so a match always yields brand, model and firmware.
-    /// </summary>
     private static readonly Regex DeviceRegex122 = BuildRegex("(ERUA) SmartTV App", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex123 = BuildRegex("(ABOX)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex124 = BuildRegex("(Opera)/.+Opera Devices/.+\\(LG;SmartTV/", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// Identical to DeviceRegex0. A string that reached DeviceRegex0 first never gets here on the
+    /// same input.
+    /// </summary>
     private static readonly Regex DeviceRegex125 = BuildRegex("^(HbbTV)(?:/(?<hbbtv_version>\\d+\\.\\d+\\.\\d+))?(?:\\b|$)", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// Anchored at both ends, so only a string that is exactly this token matches.
+    /// </summary>
     private static readonly Regex DeviceRegex126 = BuildRegex("^(GLBOECN)$", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// Anchored at both ends, so extra text before or after rejects the match.
+    /// </summary>
     private static readonly Regex DeviceRegex127 = BuildRegex("^(OIPFPortableHbbtvClient)$", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex128 = BuildRegex("(Mitsubishi) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// "firmware" stops at the first space after the slash, and the optional spaces around "/" are
+    /// not captured.
+    /// </summary>
     private static readonly Regex DeviceRegex129 = BuildRegex("(SEG|Formuler|Hbbtv_Jump).+Hbbtv_Jump_Browser[ ]{0,1}\\/[ ]{0,1}(?<firmware>[^ ]+)", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// The brand group carries the whole code before "_CT", so the four codes are the only accepted
-    /// values.
-    /// </summary>
     private static readonly Regex DeviceRegex130 = BuildRegex("(Nobo|Finlux|NEO|HKC|Gigabyte|FMT_I|Energy Sistem|Funai|ThomsonBDO|CVTE|Denver_CTV|Magnum)[ ]?AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// Group 2 runs from the hyphen to the first semicolon, and "vidaa" must follow later.
-    /// </summary>
     private static readonly Regex DeviceRegex131 = BuildRegex("(GRUNDIG) e\\-Smart", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex132 = BuildRegex("(Vesta) NetCast", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex133 = BuildRegex("(SUNNY);Linux", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex134 = BuildRegex("(Tesla);.+TeslaBrowser/", RegexOptions.None | RegexOptions.IgnoreCase);
     /// <summary>
-    /// Group 2 takes word characters and hyphens only, so the model ends at the first other
-    /// character.
+    /// Unlike DeviceRegex81, the version digits are required here, so "os_version" is never empty
+    /// on a match.
     /// </summary>
     private static readonly Regex DeviceRegex135 = BuildRegex(";SMART(-TV)?;.+Tizen (?<os_version>[0-9\\.]+)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex136 = BuildRegex("HANSCO Integrated TV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// This is an alternation of two branches. Group 1 is set only for the Philco branch, and
-    /// groups 2 and 3 only for the Sanyo_TV branch. Code reading it must check which groups
-    /// succeeded.
-    /// </summary>
     private static readonly Regex DeviceRegex137 = BuildRegex("(NoblexBox);", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// "(?:LIVE)" is not optional, so "WDTVLIVE" is required. The whole prefix, version included,
-    /// is captured as group 1.
-    /// </summary>
     private static readonly Regex DeviceRegex138 = BuildRegex("(Alba);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex139 = BuildRegex("(Sanyo);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex140 = BuildRegex("(OKI) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
@@ -310,52 +260,48 @@ internal sealed partial class HbbTvParser
     /// </summary>
     private static readonly Regex DeviceRegex142 = BuildRegex("(easybox)_(TV)[\\-\\+_ ](?!SmartPanel)([A-Z0-9]+)/", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex143 = BuildRegex("(CERTIFICATE-IN-RECV-TV);", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// Three unanchored letters match inside any longer token that contains them, so this acts as a
-    /// late fallback.
-    /// </summary>
     private static readonly Regex DeviceRegex144 = BuildRegex("(Axas) Hbbtv LinuxAP", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// Group 1 can carry a trailing space or a semicolon (for example "LGE;" or "Coocaa;"), so the
-    /// captured brand is not a bare name.
-    /// </summary>
     private static readonly Regex DeviceRegex145 = BuildRegex("(VISUALTOOLNG)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex146 = BuildRegex("(EMTEC) SmartTV App", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex147 = BuildRegex("(Infinix);Linux;.+SMART-TV/", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// "firmware" takes all remaining text after the slash, trailing parts included.
-    /// </summary>
     private static readonly Regex DeviceRegex148 = BuildRegex("(FORMULER);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// "[^74]+" needs a run of characters with no "7" and no "4" between "Android" and the browser
-    /// name. Any such digit in that span stops the match, and DeviceRegex176 may then apply
-    /// instead.
-    /// </summary>
     private static readonly Regex DeviceRegex149 = BuildRegex("(Crestron) HCL", RegexOptions.None | RegexOptions.IgnoreCase);
-    /// <summary>
-    /// This also covers every string DeviceRegex175 matches that contains "HbbTV" later, so the
-    /// narrower form has to be tried first.
-    /// </summary>
     private static readonly Regex DeviceRegex150 = BuildRegex("(Julia) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex151 = BuildRegex("(BC Media) DTV Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex152 = BuildRegex("(Markaz) Smart Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex153 = BuildRegex("(I-MATE) Smart Browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex154 = BuildRegex("(Quantum HBBTV)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex155 = BuildRegex("(NSE);Linux;Android/", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// The brand group carries the whole code before "_CT", so the four codes are the only accepted
+    /// values.
+    /// </summary>
     private static readonly Regex DeviceRegex156 = BuildRegex("(CBL6141UD|CBL6142UD|CBL8144UD|CBL8141UD)_CT", RegexOptions.None | RegexOptions.IgnoreCase);
     /// <summary>
     /// A "[-]" class holds a single hyphen, so a hyphen must join the brand and the rest.
+    /// Group 2 runs from the hyphen to the first semicolon, and "vidaa" must follow later.
     /// </summary>
     private static readonly Regex DeviceRegex157 = BuildRegex("(FNMA)[-]([^;]+).+vidaa", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex158 = BuildRegex("(Amstrad).+; Linux;", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex159 = BuildRegex("(ThreeAngels_HBBTV)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex160 = BuildRegex("(Finlux);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// Group 2 takes word characters and hyphens only, so the model ends at the first other
+    /// character.
+    /// </summary>
     private static readonly Regex DeviceRegex161 = BuildRegex("(Blaupunkt)/([\\w-]+)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex162 = BuildRegex("(hi-tv) Browser", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// This is an alternation of two branches. Group 1 is set only for the Philco branch, and
+    /// groups 2 and 3 only for the Sanyo_TV branch. Code reading it must check which groups
+    /// succeeded.
+    /// </summary>
     private static readonly Regex DeviceRegex163 = BuildRegex("(Philco) HbbTV|(Sanyo_TV)[\\+ /]([\\w_\\+\\-]+);", RegexOptions.None | RegexOptions.IgnoreCase);
     /// <summary>
     /// Same as ModelRegex113: the captured group holds the product text with its version up to the
     /// space.
+    /// "(?:LIVE)" is not optional, so "WDTVLIVE" is required. The whole prefix, version included,
+    /// is captured as group 1.
     /// </summary>
     private static readonly Regex DeviceRegex164 = BuildRegex("(WDTV(?:LIVE) Set-Top Box/v[^ ]+) \\(SMART; DMP; OIPF; HbbTV\\)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex165 = BuildRegex("(8K-TV)", RegexOptions.None | RegexOptions.IgnoreCase);
@@ -363,12 +309,32 @@ internal sealed partial class HbbTvParser
     private static readonly Regex DeviceRegex167 = BuildRegex("(FUNTECH);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex168 = BuildRegex("(Revoview) HBB-browser", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex169 = BuildRegex("(Infomir);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// Three unanchored letters match inside any longer token that contains them, so this acts as a
+    /// late fallback.
+    /// </summary>
     private static readonly Regex DeviceRegex170 = BuildRegex("(PTV)", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// Group 1 can carry a trailing space or a semicolon (for example "LGE;" or "Coocaa;"), so the
+    /// captured brand is not a bare name.
+    /// </summary>
     private static readonly Regex DeviceRegex171 = BuildRegex("(Goodmans|Kendo|Nikkei|JVC;|EasyHome|Fraunhofer|TRIAX|OnePlus|CGV|Coocaa;|(?:MAG[123][0-9]{2}|INFOMIR|Shivaki|Medion|Mag|Istbayi|DENON|Minix|Beon|ESTAR|LGE;|SYEN|AKAI|(?:JJ|DD|Sv|SV|Xiaom|CM|K|M)el-|WIM|RM[23][ $]*[0-9]{3,4}|Streaming) ?)AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex172 = BuildRegex("(Intex);AppleWebKit", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex173 = BuildRegex("(E\\+ATV)", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// "firmware" takes all remaining text after the slash, trailing parts included.
+    /// </summary>
     private static readonly Regex DeviceRegex174 = BuildRegex("(Example manufacturer) HbbTV-Browser Experimental[ ]{0,1}\\/[ ]{0,1}(?<firmware>.+)", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// "[^74]+" needs a run of characters with no "7" and no "4" between "Android" and the browser
+    /// name. Any such digit in that span stops the match, and DeviceRegex176 may then apply
+    /// instead.
+    /// </summary>
     private static readonly Regex DeviceRegex175 = BuildRegex("(WOW);Linux;Android[^74]+Hbbtv_Jump_Browser", RegexOptions.None | RegexOptions.IgnoreCase);
+    /// <summary>
+    /// This also covers every string DeviceRegex175 matches that contains "HbbTV" later, so the
+    /// narrower form has to be tried first.
+    /// </summary>
     private static readonly Regex DeviceRegex176 = BuildRegex("(WOW);Linux;.+HbbTV", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex177 = BuildRegex("(Wink)_TV_Browser-([^/]+)", RegexOptions.None | RegexOptions.IgnoreCase);
     private static readonly Regex DeviceRegex178 = BuildRegex("(Vestel); ATV", RegexOptions.None | RegexOptions.IgnoreCase);
@@ -532,6 +498,9 @@ internal sealed partial class HbbTvParser
     private static readonly Regex ModelRegex119 = BuildRegex("(PTV)", RegexOptions.IgnoreCase);
     private static readonly Regex ModelRegex120 = BuildRegex("(Intex);AppleWebKit", RegexOptions.IgnoreCase);
     private static readonly Regex ModelRegex121 = BuildRegex("(E\\+ATV)", RegexOptions.IgnoreCase);
+    /// <summary>
+    /// "firmware" takes everything to the end of the input.
+    /// </summary>
     private static readonly Regex ModelRegex122 = BuildRegex("(Example manufacturer) HbbTV-Browser Experimental[ ]{0,1}\\/[ ]{0,1}(?<firmware>.+)", RegexOptions.IgnoreCase);
     /// <summary>
     /// Same digit-exclusion rule as DeviceRegex175: no "7" or "4" may appear between "Android" and
@@ -545,6 +514,10 @@ internal sealed partial class HbbTvParser
     private static readonly Regex ModelRegex128 = BuildRegex("(MAGNASONIC) Smart Browser", RegexOptions.IgnoreCase);
     private static readonly Regex ModelRegex129 = BuildRegex("(WeTek Play TV) Browser", RegexOptions.IgnoreCase);
     private static readonly Regex ModelRegex130 = BuildRegex("(Geant);Linux;Android", RegexOptions.IgnoreCase);
+    /// <summary>
+    /// Same pattern as DeviceRegex183. The alternation lists the only prefixes accepted before the
+    /// parenthesised brand and model.
+    /// </summary>
     private static readonly Regex ModelRegex131 = BuildRegex("(?:SMARTTV|BHR5180|SNT-BHR3000|BBT-1091H)(?:A?;[^;]+;[a-zA-Z\\-]+/[a-zA-Z\\-]+ \\(;(?<brand>[^;]+);(?<model>[^;]+);)", RegexOptions.IgnoreCase);
     /// <summary>
     /// These four CT890 patterns need exactly four semicolon fields between the brand and "CT890".
@@ -558,10 +531,17 @@ internal sealed partial class HbbTvParser
     /// "[^$]+" excludes only the "$" character, so it is not an end anchor.
     /// </summary>
     private static readonly Regex ModelRegex136 = BuildRegex("(AWOW)(?: Browser/[^$]+; HbbTV/[^(]+ \\(;(?<model>[^$]+);none;V[^$]+\\))?", RegexOptions.IgnoreCase);
+    /// <summary>
+    /// "LGE?" accepts "LG" or "LGE". "model" is the third semicolon field after the SmartTV
+    /// version.
+    /// </summary>
     private static readonly Regex ModelRegex137 = BuildRegex("(Opera)/.+Opera Devices/.+\\(LGE?;SmartTV/[\\d.]+;[^;]+;[^;]+;(?<model>[^;]+);", RegexOptions.IgnoreCase);
+    /// <summary>
+    /// "LIN(?:UX| UX)" accepts "LINUX" or "LIN UX".
+    /// </summary>
     private static readonly Regex ModelRegex138 = BuildRegex("(Bush);[^;]+;LIN(?:UX| UX)_IPTV_Android/[\\d.]+;[^;]+; SmartTV Browser", RegexOptions.IgnoreCase);
     /// <summary>
-    /// Only "brand" is required inside the HbbTV block. "firmware" and the six trailing numbered
+    /// Only "brand" and "model" are required inside the HbbTV block. "firmware" and the six trailing numbered
     /// groups are optional and may stay empty. Group numbers past the named ones shift if any group
     /// is added before them.
     /// </summary>
@@ -578,19 +558,32 @@ internal sealed partial class HbbTvParser
     /// Those three groups stay empty when it is absent.
     /// </summary>
     private static readonly Regex ModelRegex141 = BuildRegex("(LGE?);NetCast(\\.TV|4\\.0)?-20[12]([ -]Browser/[\\d.]+)?;([^;]+; rv:[\\d.]+ Release/[\\d.]+ \\(NetCast/[\\d.]+\\); LG(P|-P|SmartTV)/)?(?<version>([\\d.]+-)?[A-Za-z0-9]+(; HbbTV/\\d+\\.\\d+\\.\\d+ \\(; ?(?<brand>Philips|Orion);? ?(?<model>[^;]+); ?(?<firmware>[^;]+); ?[^;]+; ?[^;]+;[^)]+)?\\))?", RegexOptions.IgnoreCase);
+    /// <summary>
+    /// "model" is the field after the empty ";;" slot, and "firmware" follows it. Both are required
+    /// for the pattern to match.
+    /// </summary>
     private static readonly Regex ModelRegex142 = BuildRegex("(Openbox);[^;]+;[^;]+;[^;]+;[^;]+;[^;]+; HbbTV/[\\d.]+ \\(;\\;(?<model>[^;]+);(?<firmware>[^;]+); ?[^;]+; ?[^;]+;[^)]+\\)", RegexOptions.IgnoreCase);
     private static readonly Regex ModelRegex143 = BuildRegex("CommonWebBrowser[^;]+; (Kingdom);", RegexOptions.IgnoreCase);
     /// <summary>
     /// The pattern with the literal "105" belongs before the general form that accepts any value.
+    /// The literal "105" is captured as group 1. ModelRegex146 accepts any value there, so these
+    /// fixed values must be tried first to keep their own mapping.
     /// </summary>
     private static readonly Regex ModelRegex144 = BuildRegex("Opera/.+Opera Devices/.+\\(SonyDTV;[^;]+; (105); ?[^;]+; ?[^;]+;[^)]+\\)", RegexOptions.IgnoreCase);
     private static readonly Regex ModelRegex145 = BuildRegex("Opera/.+Opera Devices/.+\\(SonyDTV;[^;]+; (113); ?[^;]+; ?[^;]+;[^)]+\\)", RegexOptions.IgnoreCase);
+    /// <summary>
+    /// This is the general form of ModelRegex144 and ModelRegex145. Group 1 is the fourth semicolon
+    /// field inside the parentheses.
+    /// </summary>
     private static readonly Regex ModelRegex146 = BuildRegex("Opera/.+Opera Devices/.+\\(SonyDTV;[^;]+; ([^;]+); ?[^;]+; ?[^;]+;[^)]+\\)", RegexOptions.IgnoreCase);
     /// <summary>
     /// Group 2 is everything up to the first comma, and group 3 runs from "(;" to the first ")".
     /// The trailing "[^$]+" needs at least one more character after that point.
     /// </summary>
     private static readonly Regex ModelRegex147 = BuildRegex("(SONY)DTV/[\\d.]+ ([^,]+),[\\d.]+ \\(;([^)]+)[^$]+", RegexOptions.IgnoreCase);
+    /// <summary>
+    /// All three named groups are required, so a match always yields brand, model and firmware.
+    /// </summary>
     private static readonly Regex ModelRegex148 = BuildRegex("(SMART-TV-S1-Media-Player)/(?:[\\d.]+) HbbTV/(?:[\\d.]+) \\(;(?<brand>[^;]+);(?<model>[^;]+);(?<firmware>[^;]+);", RegexOptions.IgnoreCase);
     /// <summary>
     /// The empty alternative makes the middle fields optional, and the whole hbbtv block is
